@@ -10,7 +10,8 @@ using Xunit;
 
 namespace MaterialInquiryPackage.Tests
 {
-    // One test a job of shared/PLAN.md, each over the three callouts, created by class name as the example creates them.
+    // One test for each part of the work that the runtime hands a callout, each over the three callouts,
+    // created by class name as the example creates them.
     // Hooks that the example calls go through the runtime's interfaces; the others are called on the class itself.
     public class CalloutTests
     {
